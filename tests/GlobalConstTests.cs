@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
@@ -9,25 +10,43 @@ public class GlobalConstTests
 {
     static string? Value(string field) => (string?)typeof(GlobalConst).GetField(field)!.GetValue(null);
 
-    // A caller looks a model up by its whole name: split on ',', empty entries dropped, exact compare.
-    static bool Holds(string list, string model) =>
-        list.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Contains(model);
+    // Runs the example, which does a caller's part, and returns its line for each model.
+    static string[] Lookup(params string[] models)
+    {
+        var output = new StringWriter();
+        var console = Console.Out;
+        Console.SetOut(output);
+        try { Assembly.Load("Example").EntryPoint!.Invoke(null, new object[] { models }); }
+        finally { Console.SetOut(console); }
+        return output.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+    }
+
+    static string[] Lists(string line) => line.Substring(line.IndexOf(": ") + 2).Split(new[] { ", " }, StringSplitOptions.None);
 
     [Fact]
     public void ModelIsFoundByWholeNameInTheListsThatNameIt()
     {
-        Assert.True(Holds(GlobalConst.DPI300, "KM-118S"));
-        Assert.True(Holds(GlobalConst.LPG4_OnlyUSB, "KM-118S"));
-        Assert.True(Holds(GlobalConst.TSPL_PrinterList, "KM-118S"));
-        Assert.False(Holds(GlobalConst.ESC_PrinterList, "KM-118S"));
+        var lines = Lookup("KM-118S", "TP805", "KM-118", "tp805");
+        Assert.Equal(4, lines.Length);
 
-        Assert.True(Holds(GlobalConst.HaveCuter, "TP805"));
-        Assert.True(Holds(GlobalConst.ESC_PrinterList, "TP805"));
-        Assert.False(Holds(GlobalConst.Use58mm, "TP805"));
+        var km118s = Lists(lines[0]);
+        Assert.StartsWith("KM-118S: ", lines[0]);
+        Assert.Contains("DPI300", km118s);
+        Assert.Contains("LPG4_OnlyUSB", km118s);
+        Assert.Contains("TSPL_PrinterList", km118s);
+        Assert.DoesNotContain("ESC_PrinterList", km118s);
+
+        var tp805 = Lists(lines[1]);
+        Assert.Contains("HaveCuter", tp805);
+        Assert.Contains("ESC_PrinterList", tp805);
+        Assert.DoesNotContain("Use58mm", tp805);
 
         // "KM-118" is a part of "KM-118S," but not a name in DPI300.
-        Assert.True(Holds(GlobalConst.LPG4_OnlyUSB, "KM-118"));
-        Assert.False(Holds(GlobalConst.DPI300, "KM-118"));
+        var km118 = Lists(lines[2]);
+        Assert.Contains("LPG4_OnlyUSB", km118);
+        Assert.DoesNotContain("DPI300", km118);
+
+        Assert.Equal("tp805: in no list", lines[3]);
     }
 
     // Each part is a field whose whole value stands at that place, or "*" for a literal written there.
