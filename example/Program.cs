@@ -4,16 +4,13 @@ using System.Linq;
 using System.Reflection;
 using BRITETO.Printer;
 
-var fields = typeof(GlobalConst).GetFields(BindingFlags.Public | BindingFlags.Static)
-    .Where(f => f.FieldType == typeof(string));
+var lists = typeof(GlobalConst).GetFields(BindingFlags.Public | BindingFlags.Static)
+    .Where(f => f.FieldType == typeof(string))
+    .Select(f => (f.Name, Models: ((string?)f.GetValue(null) ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries)))
+    .ToList();
 
 foreach (var model in args)
 {
-    var lists = fields
-        .Where(f => ((string?)f.GetValue(null) ?? "")
-            .Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries)
-            .Contains(model))
-        .Select(f => f.Name)
-        .ToList();
-    Console.WriteLine(lists.Count == 0 ? $"{model}: in no list" : $"{model}: {string.Join(", ", lists)}");
+    var names = lists.Where(l => l.Models.Contains(model)).Select(l => l.Name).ToList();
+    Console.WriteLine(names.Count == 0 ? $"{model}: in no list" : $"{model}: {string.Join(", ", names)}");
 }
