@@ -31,7 +31,7 @@ namespace BRITETO.Printer
         public static string DFUPacketSize512 = "KT312,PT723C,MPT725,SATMR2,PPTII-A(ETH),PPTII-A(LPT),PPTII-A(COM),PPTII-A,TP582,DL-581P,DL-581PW,PICCO,MAX 58,MPRINT G58,HKA57,SMP-M240,SMP-M250,SMP-L258,SMP-L380,SM-L200,SM-L300,SM-L204,MPTEII,HM-E200,SMP-M240L,SMP-M240L,MPTII-LV,POS58A,L-2,AK760,DP-24,HD58,LPQ58,Q21,HY58,L-3,HD80,LPQ80,Q31,HY80,LPQ118,Q41,HY118,JT888,KD-100,G42,KM-108,G42S,D21,D31,DK888,DK888Pro,DK800,DK800Pro,SK888,SK888Plus,SK800,S2,京麦S2,BEST G42D,G42D,DL-820T,DL-888C,DL-888D,DL-888E,DL-888T,YT102,12080,12086,LPG4,HD100,HD300,HT100,HT130,HT300,HT330,HY880,Q56C,KM-118,KM-118S,ELP-168ES,ELP-108ES,HT300,HY980,HLP106A,HLP106B,HLP106D,TP-44,HLP106E,HLP106S,HLP106S-E,HLP106S-UE,HLP106S-PBU,LW-888,QR-580,KM-100,KM-1100,KM-100HD,KM-100S,HTP-108K,PT561,PT562,AR5C,M81,MPT8,M-8,MLP2,LP58B,MLP58A,MPT58,MPT58-LV,MPT-II,MPT-II(BT4.0),SMP-M240L,MPTII-LV,MPT-III,M-1,M-2,KM-200,KM-200SP,ELP-188SS,KM-218,KM-218PRE,N41,R42,R42D,HD2000,HY3000,MPS3,M-3,M-6,ELP-M601,HM-Z3,HM-A300,KM-300BU,KM-300S,HM-T300,";
         
         /// <summary>
-        /// This list has no summary comment. It mostly matches the model names in DFUPacketSize512
+        /// This list mostly matches the model names in DFUPacketSize512
         /// and the two delay lists above it. A model added to this series may also need adding to
         /// those lists if it should get the same packet size and delays, because nothing here
         /// derives one list from another.
@@ -400,7 +400,7 @@ namespace BRITETO.Printer
         /// </summary>
         public static string NIsbtnDownloadImageFMode = "HD58,HD80,K144HS0,RIPACPRINT,CAPD347,LTP04347,PT483CB1,MPD2,LPQ118,Q41,HY118,JT888,KD-100,G42,KM-108,G42S,D21,D31,DK888,DK888Pro,DK800,DK800Pro,SK888,SK888Plus,SK800,S2,京麦S2,BEST G42D,G42D,DL-820T,DL-888C,DL-888D,DL-888E,DL-888T,YT102,12080,12086,LPG4,HD100,HD300,HT100,HT130,HT300,HT330,HY880,Q56C,KM-118,KM-118S,ELP-168ES,SM-L200,SM-L300,SM-L204,KM-100,KM-1100,KM-100HD,HTP-108K,HLP106B,ELP-108ES,HT300,HY980,HLP106A,HLP106D,TP-44,HLP106E,HLP106S,HLP106S-E,HLP106S-UE,HLP106S-PBU,LW-888,QR-580,MLP2,M-5,KM-200,KM-200SP,ELP-188SS,KM-218,KM-218PRE,N41,R42,R42D,HD2000,HY3000,ELP-M601,KM-300BU,KM-300S,HM-Z3,HM-A300,HM-T300,";
         /// <summary>
-        /// This list has no summary. Like the other "NIs" lists in this block, it names the models
+        /// Like the other "NIs" lists in this block, this list names the models
         /// for which one settings-page button is handled differently. A model that is in none of
         /// these lists gets the default treatment for each button.
         /// </summary>
@@ -431,7 +431,7 @@ namespace BRITETO.Printer
         /// </summary>
         public static string HLP_NIsbtnStartLearn = LPQ_Serial;
         /// <summary>
-        /// This list has no summary. It holds only KM-series label models, and it is kept apart
+        /// This list holds only KM-series label models, and it is kept apart
         /// from NIsbtnBlockPrint and OIsbtnBlockPrint, which cover other models for the same print
         /// action.
         /// </summary>
@@ -475,7 +475,7 @@ namespace BRITETO.Printer
         /// </summary>
         public static string NIsbtnBlockPrint = "K144HS0,RIPACPRINT,CAPD347,LTP04347,PT483CB1,MPD2,LP58A,MLP2,M-5,";
         /// <summary>
-        /// This list has no summary. Its models match LPQ_Serial with LP58B added, while
+        /// This list's models match LPQ_Serial with LP58B added, while
         /// NIsbtnBlockPrint names a different set. The two lists hold different models for the same
         /// block-print action, so a model's place depends on which list the caller checks.
         /// </summary>
@@ -485,7 +485,7 @@ namespace BRITETO.Printer
         /// </summary>
         public static string NIsbtnPrintConfigInfo = "MPD2,SATMR2,PPTII-A(ETH),PPTII-A(LPT),PPTII-A(COM),PPTII-A,PICCO,MAX 58,POS58A,MPRINT G58,MPT58-LV,HKA57,DP-24,DP-34,AK760,DP-24,LPQ58,Q21,HY58,LPQ80,Q31,HY80,L-2,L-3,SMP-L258,SMP-L380,MLP2,M-5,SMP-M240,MPS3,M-3,MPT-II,MPT-II(BT4.0),SMP-M240L,MPTII-LV,M-1,";
         /// <summary>
-        /// This list has no summary. It is a separate, smaller set for the print-configuration
+        /// This list is a separate, smaller set for the print-configuration
         /// feature and includes M-2, which NIsbtnPrintConfigInfo does not list.
         /// </summary>
         public static string MPTPrintConfigInfo = "MPT-II,MPT-II(BT4.0),MPTII-LV,M-1,M-2,";
@@ -554,7 +554,7 @@ namespace BRITETO.Printer
         /// </summary>
         public static string IsbtnPrintReceipt = "ELGIN i9,ELGIN i7,TP80A,";
         /// <summary>
-        /// This list holds a single model and has no summary. It gates one model-specific action.
+        /// This list holds a single model. It gates one model-specific action.
         /// </summary>
         public static string IsbtnCP723 = "PT723C,";
         /// <summary>
@@ -656,7 +656,7 @@ namespace BRITETO.Printer
         /// </summary>
         public static string IsbtnMPT725ParaSet = "KT312,PT723C,MPT725,";
         /// <summary>
-        /// This list has no summary. It is close to the TP series, and it also contains TP582 and
+        /// This list is close to the TP series, and it also contains TP582 and
         /// DL-581PW from the 58 mm lists. It leaves out several TP-series models, such as the JZ-PT
         /// names and PAT-120.
         /// </summary>
@@ -755,7 +755,7 @@ namespace BRITETO.Printer
         public static string CutCMD_TP808 = "TP-6030,PAT-120,PM251,PM271,PM381,TP808,VT400,TP85,POS80D,";
 
         /// <summary>
-        /// This list has no summary. Each CutCMD_ list names the models that use one cut-command
+        /// Each CutCMD_ list names the models that use one cut-command
         /// form. The same three models form LockPrinterName and IsbtnMPT725ParaSet.
         /// </summary>
         public static string CutCMD_MPT725 = "KT312,PT723C,MPT725,";
@@ -812,7 +812,7 @@ namespace BRITETO.Printer
         // 注塑秤
         public static string NCapQRCode = "SATMR2,PPTII-A(ETH),PPTII-A(LPT),PPTII-A(COM),PPTII-A,TP582,DL-581P,DL-581PW,MAX 58,MPRINT G58,MPTII-LV,POS58A,AR5C,M81,MPT8,M-8,HKA57,";
         /// <summary>
-        /// This list has no summary. It concatenates TP_Serial and LPQ_Serial, both declared above,
+        /// This list concatenates TP_Serial and LPQ_Serial, both declared above,
         /// and then adds a literal list. Both earlier fields must stay declared before this one so
         /// their values are already set when this concatenation runs.
         /// </summary>
